@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using MealPlanner.Data_Access;
 
@@ -43,6 +44,21 @@ namespace MealPlanner.BusinessLogic
             Entities e = new Entities();
             e.DeleteObject(e.Ingredients.Where(i => i.IngredientId == ingredientId).First());
             e.SaveChanges();
+        }
+
+        /// <summary>
+        /// Reads an amount typed as a decimal such as 0.25 or as a fraction such as 1/4.
+        /// </summary>
+        /// <param name="amount">the amount as typed</param>
+        /// <returns>the amount</returns>
+        public static decimal ParseAmount(string amount)
+        {
+            string[] parts = amount.Split('/');
+            if (parts.Length == 2)
+            {
+                return decimal.Parse(parts[0], CultureInfo.InvariantCulture) / decimal.Parse(parts[1], CultureInfo.InvariantCulture);
+            }
+            return decimal.Parse(amount, CultureInfo.InvariantCulture);
         }
 
     }

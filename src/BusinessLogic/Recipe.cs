@@ -22,7 +22,7 @@ namespace MealPlanner.BusinessLogic
             r.Servings = 1;
             e.AddToRecipe(r);
 
-            RecipeSection section = new RecipeSection();
+            MealPlanner.Data_Access.RecipeSection section = new MealPlanner.Data_Access.RecipeSection();
             section.RecipeId = r.RecipeId;
             section.SectionId = Guid.NewGuid();
             section.Name = "Main";

@@ -9,8 +9,8 @@ namespace MealPlanner.Data_Access
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Recipe")]
-    public class Recipe : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="Recipe")]
+    public class Recipe : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -41,7 +41,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid RecipeId
         {
             get
@@ -51,7 +51,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("RecipeId");
-                _RecipeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecipeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RecipeId");
             }
         }
@@ -61,7 +61,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -71,7 +71,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -81,7 +81,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String Description
         {
             get
@@ -91,7 +91,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -101,7 +101,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.DateTime Added
         {
             get
@@ -111,7 +111,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Added");
-                _Added = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Added = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Added");
             }
         }
@@ -121,7 +121,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public global::System.Nullable<global::System.Guid> CategoryId
         {
             get
@@ -131,7 +131,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("CategoryId");
-                _CategoryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CategoryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CategoryId");
             }
         }
@@ -141,7 +141,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Int32 Servings
         {
             get
@@ -151,7 +151,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Servings");
-                _Servings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Servings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Servings");
             }
         }
@@ -164,21 +164,21 @@ namespace MealPlanner.Data_Access
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "Recipe1", "Planner")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "Recipe1", "Planner")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::MealPlanner.Data_Access.Planner> Planner
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::MealPlanner.Data_Access.Planner> Planner
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::MealPlanner.Data_Access.Planner>("Model.Recipe1", "Planner");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::MealPlanner.Data_Access.Planner>("Model.Recipe1", "Planner");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::MealPlanner.Data_Access.Planner>("Model.Recipe1", "Planner", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::MealPlanner.Data_Access.Planner>("Model.Recipe1", "Planner", value);
                 }
             }
         }
@@ -191,8 +191,8 @@ namespace MealPlanner.Data_Access
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeCategory")]
-    public class RecipeCategory : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeCategory")]
+    public class RecipeCategory : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -217,7 +217,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid CategoryId
         {
             get
@@ -227,7 +227,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("CategoryId");
-                _CategoryId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CategoryId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CategoryId");
             }
         }
@@ -237,7 +237,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -247,7 +247,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -261,8 +261,8 @@ namespace MealPlanner.Data_Access
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeIngredients")]
-    public class RecipeIngredients : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeIngredients")]
+    public class RecipeIngredients : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -289,7 +289,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Guid RecipeSectionId
         {
             get
@@ -299,7 +299,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("RecipeSectionId");
-                _RecipeSectionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecipeSectionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RecipeSectionId");
             }
         }
@@ -309,7 +309,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Decimal Amount
         {
             get
@@ -319,7 +319,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Amount");
-                _Amount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Amount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Amount");
             }
         }
@@ -329,7 +329,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid RecipeIngredientId
         {
             get
@@ -339,7 +339,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("RecipeIngredientId");
-                _RecipeIngredientId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecipeIngredientId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RecipeIngredientId");
             }
         }
@@ -352,7 +352,7 @@ namespace MealPlanner.Data_Access
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "RecipeIngredients1", "Ingredients")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "RecipeIngredients1", "Ingredients")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -360,11 +360,11 @@ namespace MealPlanner.Data_Access
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients").Value = value;
             }
         }
         /// <summary>
@@ -372,17 +372,17 @@ namespace MealPlanner.Data_Access
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::MealPlanner.Data_Access.Ingredients> IngredientsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::MealPlanner.Data_Access.Ingredients> IngredientsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::MealPlanner.Data_Access.Ingredients>("Model.RecipeIngredients1", "Ingredients", value);
                 }
             }
         }
@@ -390,7 +390,7 @@ namespace MealPlanner.Data_Access
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "Metric1", "Metric")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("Model", "Metric1", "Metric")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -398,11 +398,11 @@ namespace MealPlanner.Data_Access
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric").Value = value;
             }
         }
         /// <summary>
@@ -410,17 +410,17 @@ namespace MealPlanner.Data_Access
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::MealPlanner.Data_Access.Metric> MetricReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::MealPlanner.Data_Access.Metric> MetricReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::MealPlanner.Data_Access.Metric>("Model.Metric1", "Metric", value);
                 }
             }
         }
@@ -433,8 +433,8 @@ namespace MealPlanner.Data_Access
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeSection")]
-    public class RecipeSection : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="Model", Name="RecipeSection")]
+    public class RecipeSection : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -461,7 +461,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid SectionId
         {
             get
@@ -471,7 +471,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("SectionId");
-                _SectionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SectionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SectionId");
             }
         }
@@ -481,7 +481,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -491,7 +491,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -501,7 +501,7 @@ namespace MealPlanner.Data_Access
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Guid RecipeId
         {
             get
@@ -511,7 +511,7 @@ namespace MealPlanner.Data_Access
             set
             {
                 this.ReportPropertyChanging("RecipeId");
-                _RecipeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RecipeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RecipeId");
             }
         }
