@@ -3,6 +3,7 @@ using MealPlanner.Data_Access;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace MealPlanner.Pages
 {
@@ -108,8 +109,9 @@ namespace MealPlanner.Pages
         {
             Entities e = new Entities();
             // Both bounds are inclusive. Recipe and MealType are loaded with each row so the grid
-            // can show them.
-            dgPlanner.ItemsSource = e.Planner.Include("Recipe").Include("MealType").Where(p => p.Date >= dpStart.SelectedDate.Value && p.Date <= dpEnd.SelectedDate.Value).ToList();
+            // can show their names.
+            dgPlanner.ItemsSource = e.Planner.Include("Recipe").Include("MealType").Where(p => p.Date >= dpStart.SelectedDate.Value && p.Date <= dpEnd.SelectedDate.Value).ToList()
+                .Select(p => new { p.Date, Recipe = p.Recipe.Name, MealType = p.MealType.Name, p.Servings }).ToList();
         }
 
         private void ClearScreen()
@@ -124,6 +126,15 @@ namespace MealPlanner.Pages
         private void btnRefresh_Click(object sender, RoutedEventArgs e)
         {
             DataBind();
+        }
+
+        private void lblAddMealType_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
+        {
+            EditScreens.MealType screen = new EditScreens.MealType();
+            screen.ShowDialog();
+            // ShowDialog blocks until the screen closes, so the reload picks up any meal type
+            // added there.
+            Reload();
         }
     }
 }
