@@ -35,8 +35,8 @@ namespace MealPlanner.BusinessLogic
             Dictionary<string, Item> items = new Dictionary<string, Item>();
             foreach (Data_Access.Planner meal in meals)
             {
-                // The servings of the meal scale the recipe's amounts; a meal without servings
-                // takes the recipe as written.
+                // The servings of the meal scale the recipe's amounts; a meal without servings, or
+                // a recipe of no servings, takes the recipe as written.
                 decimal scale = 1;
                 if (meal.Servings.HasValue && meal.Recipe.Servings != 0)
                 {
