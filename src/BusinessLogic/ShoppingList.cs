@@ -33,17 +33,15 @@ namespace MealPlanner.BusinessLogic
             List<Data_Access.Planner> meals = e.Planner.Include("Recipe").Where(p => p.Date >= start && p.Date <= end).ToList();
 
             Dictionary<string, Item> items = new Dictionary<string, Item>();
-            foreach (Data_Access.Planner meal in meals)
+            // Each recipe's lines are read once, for all its meals in the range.
+            foreach (IGrouping<Data_Access.Recipe, Data_Access.Planner> recipeMeals in meals.GroupBy(m => m.Recipe))
             {
-                // The servings of the meal scale the recipe's amounts; a meal without servings, or
+                // The servings of each meal scale the recipe's amounts; a meal without servings, or
                 // a recipe of no servings, takes the recipe as written.
-                decimal scale = 1;
-                if (meal.Servings.HasValue && meal.Recipe.Servings != 0)
-                {
-                    scale = (decimal)meal.Servings.Value / meal.Recipe.Servings;
-                }
+                Data_Access.Recipe recipe = recipeMeals.Key;
+                decimal scale = recipeMeals.Sum(m => m.Servings.HasValue && recipe.Servings != 0 ? (decimal)m.Servings.Value / recipe.Servings : 1);
 
-                Guid recipeId = meal.Recipe.RecipeId;
+                Guid recipeId = recipe.RecipeId;
                 List<Guid> sectionIds = e.RecipeSection.Where(s => s.RecipeId == recipeId).Select(s => s.SectionId).ToList();
                 List<RecipeIngredients> lines = e.RecipeIngredients.Include("Ingredients.IngredientCategory").Include("Metric").Where(ri => sectionIds.Contains(ri.RecipeSectionId)).ToList();
                 foreach (RecipeIngredients line in lines)
