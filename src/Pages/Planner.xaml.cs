@@ -95,9 +95,15 @@ namespace MealPlanner.Pages
         /// <param name="e"></param>
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
-            // Date, meal type, meal and a whole number of servings must all be set, or this line
-            // throws before anything is saved.
-            BusinessLogic.Planner.Add(dpDate.SelectedDate.Value, ((MealType)cbMealType.SelectedValue).MealTypeId, ((Data_Access.Recipe)cbMeal.SelectedValue).RecipeId, Convert.ToInt32(txtServings.Text));
+            // Date, meal type, meal and a whole number of servings must all be set before anything
+            // is saved.
+            int servings;
+            if (dpDate.SelectedDate == null || cbMealType.SelectedValue == null || cbMeal.SelectedValue == null || !int.TryParse(txtServings.Text, out servings))
+            {
+                MessageBox.Show("Please select a meal, a date and a meal type, and enter the number of servings");
+                return;
+            }
+            BusinessLogic.Planner.Add(dpDate.SelectedDate.Value, ((MealType)cbMealType.SelectedValue).MealTypeId, ((Data_Access.Recipe)cbMeal.SelectedValue).RecipeId, servings);
             ClearScreen();
             DataBind();
         }
