@@ -18,7 +18,7 @@ namespace MealPlanner.Pages
 
         public Guid CategoryId { get; set; }
         public delegate void CategoryAdded();
-        CategoryAdded p;
+        CategoryAdded categoryAdded;
         public event CategoryAdded CategoryAddedEvent
         {
             // Adding and removing handlers lock on this instance, so the delegate is changed by
@@ -26,12 +26,12 @@ namespace MealPlanner.Pages
             add
             {
                 lock (this)
-                    p += value;
+                    categoryAdded += value;
             }
             remove
             {
                 lock (this)
-                    p -= value;
+                    categoryAdded -= value;
             }
         }
         public Recipe()
@@ -62,7 +62,7 @@ namespace MealPlanner.Pages
             }
             // Subscribers are raised only after the category buttons are rebuilt, so they see the
             // current list. This also runs on the first load, not only after a category is added.
-            p();
+            categoryAdded();
         }
         private void LoadRecipes(Guid categoryId)
         {
