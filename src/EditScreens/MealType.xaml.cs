@@ -14,10 +14,10 @@ namespace MealPlanner.EditScreens
         public MealType()
         {
             InitializeComponent();
-            BindCategories();
+            BindMealTypes();
         }
 
-        private void BindCategories()
+        private void BindMealTypes()
         {
             Entities e = new Entities();
             // ToList loads the rows now, so the grid shows a sorted snapshot instead of a query
@@ -30,7 +30,7 @@ namespace MealPlanner.EditScreens
             BusinessLogic.MealType.Add(txtTypeName.Text);
             txtTypeName.Text = string.Empty;
             // Reloads from a new context so the added type appears in its sorted position.
-            BindCategories();
+            BindMealTypes();
         }
     }
 }

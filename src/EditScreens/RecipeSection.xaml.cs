@@ -32,7 +32,7 @@ namespace MealPlanner.EditScreens {
         public RecipeSection(Guid recipeId) {
             this.InitializeComponent();
             this.RecipeId = recipeId;
-            this.BindCategories();
+            this.BindSections();
         }
 
         #endregion
@@ -49,9 +49,9 @@ namespace MealPlanner.EditScreens {
         #region Methods
 
         /// <summary>
-        /// The bind categories.
+        /// The bind sections.
         /// </summary>
-        private void BindCategories() {
+        private void BindSections() {
             var entities = new Entities();
 
             // Only sections of this RecipeId, ordered by name, go into a materialized list, so the
@@ -73,7 +73,7 @@ namespace MealPlanner.EditScreens {
             // The name is cleared and the grid rebound after Add returns. The typed text is passed
             // on without any check here.
             this.txtSectionName.Text = string.Empty;
-            this.BindCategories();
+            this.BindSections();
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace MealPlanner.EditScreens {
 
                 MealPlanner.BusinessLogic.RecipeSection.Delete(r.SectionId);
 
-                this.BindCategories();
+                this.BindSections();
             }
         }
         #endregion
